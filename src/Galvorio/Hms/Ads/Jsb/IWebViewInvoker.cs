@@ -9,7 +9,7 @@ namespace Galvorio.Hms.Ads.Jsb
 
 		public IWebViewInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		static T Get<T> (IntPtr handle) => global::Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.DoNotTransfer);
+		static T Get<T> (IntPtr handle) => GetObject<T> (handle, JniHandleOwnership.DoNotTransfer);
 
 		static string Str (IntPtr handle) => JNIEnv.GetString (handle, JniHandleOwnership.DoNotTransfer);
 
