@@ -47,7 +47,7 @@ namespace Android.Runtime
 			var connector = Refs [(int) jobject].GetType ().GetInterfaces ().SelectMany (i => i.GetMethods ())
 				.Select (m => m.GetCustomAttribute<RegisterAttribute> ()).First (r => (r?.Name, r?.Signature) == method).Connector.Split (':');
 			var handler = (Delegate) Type.GetType (connector [1]).GetMethod (connector [0], BindingFlags.Static | BindingFlags.NonPublic).Invoke (null, null);
-			return handler.DynamicInvoke ([(IntPtr) 0, jobject, .. args.Select (a => a.Handle)]) as IntPtr? ?? 0;
+			return handler.DynamicInvoke ([IntPtr.Zero, jobject, .. args.Select (a => a.Handle)]) as IntPtr? ?? 0;
 		}
 	}
 }
